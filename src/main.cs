@@ -5,6 +5,21 @@ using UnityEngine.UI;
 public partial class main : MonoBehaviour {
 
 /// <summary>
+/// The on-screen text that shows the placeholder and each prompt.
+/// </summary>
+public Text output;
+
+/// <summary>
+/// The current draw, 1 through 130.
+/// </summary>
+public int itis;
+
+/// <summary>
+/// The last accepted draw.
+/// </summary>
+public int old;
+
+/// <summary>
 /// Placeholder text until the first pick; nothing is drawn here.
 /// </summary>
 public virtual void Start (){
